@@ -84,6 +84,7 @@ namespace EasyIDEC
         private ToolStripProgressBar toolStripProgressBar1;
         private MenuItem menuItemSourceDelete;
         private MenuItem menuItemProjectExplorer;
+        private MenuItem menuItemCloseProject;
 
         /// <summary>
         /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
@@ -98,6 +99,7 @@ namespace EasyIDEC
             this.menuItemFile = new System.Windows.Forms.MenuItem();
             this.menuItemNewProject = new System.Windows.Forms.MenuItem();
             this.menuItemSelectProject = new System.Windows.Forms.MenuItem();
+            this.menuItemCloseProject = new System.Windows.Forms.MenuItem();
             this.menuItemProjectExplorer = new System.Windows.Forms.MenuItem();
             this.menuItem32 = new System.Windows.Forms.MenuItem();
             this.menuItemSave = new System.Windows.Forms.MenuItem();
@@ -189,6 +191,7 @@ namespace EasyIDEC
             this.menuItemFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemNewProject,
             this.menuItemSelectProject,
+            this.menuItemCloseProject,
             this.menuItemProjectExplorer,
             this.menuItem32,
             this.menuItemSave,
@@ -215,62 +218,68 @@ namespace EasyIDEC
             this.menuItemSelectProject.Text = "プロジェクト選択(&S)";
             this.menuItemSelectProject.Click += new System.EventHandler(this.menuItemSelectProject_Click);
             // 
+            // menuItemCloseProject
+            // 
+            this.menuItemCloseProject.Index = 2;
+            this.menuItemCloseProject.Text = "プロジェクトを閉じる(&C)";
+            this.menuItemCloseProject.Click += new System.EventHandler(this.menuItemCloseProject_Click);
+            // 
             // menuItemProjectExplorer
             // 
-            this.menuItemProjectExplorer.Index = 2;
+            this.menuItemProjectExplorer.Index = 3;
             this.menuItemProjectExplorer.Text = "プロジェクトフォルダをエクスプローラーで開く(&O)";
             this.menuItemProjectExplorer.Click += new System.EventHandler(this.menuItemProjectExplorer_Click);
             // 
             // menuItem32
             // 
-            this.menuItem32.Index = 3;
+            this.menuItem32.Index = 4;
             this.menuItem32.Text = "-";
             // 
             // menuItemSave
             // 
-            this.menuItemSave.Index = 4;
+            this.menuItemSave.Index = 5;
             this.menuItemSave.Shortcut = System.Windows.Forms.Shortcut.CtrlS;
             this.menuItemSave.Text = "上書き保存(&S)";
             this.menuItemSave.Click += new System.EventHandler(this.menuItemSave_Click);
             // 
             // menuItemSaveAll
             // 
-            this.menuItemSaveAll.Index = 5;
+            this.menuItemSaveAll.Index = 6;
             this.menuItemSaveAll.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftS;
             this.menuItemSaveAll.Text = "すべて保存(&V)";
             this.menuItemSaveAll.Click += new System.EventHandler(this.menuItemSaveAll_Click);
             // 
             // menuItem33
             // 
-            this.menuItem33.Index = 6;
+            this.menuItem33.Index = 7;
             this.menuItem33.Text = "-";
             // 
             // menuItemSourceAdd
             // 
-            this.menuItemSourceAdd.Index = 7;
+            this.menuItemSourceAdd.Index = 8;
             this.menuItemSourceAdd.Text = "新規ソースファイル作成(&N)";
             this.menuItemSourceAdd.Click += new System.EventHandler(this.menuItemSourceAdd_Click);
             // 
             // menuItemHeaderAdd
             // 
-            this.menuItemHeaderAdd.Index = 8;
+            this.menuItemHeaderAdd.Index = 9;
             this.menuItemHeaderAdd.Text = "新規ヘッダーファイル作成(&N)";
             this.menuItemHeaderAdd.Click += new System.EventHandler(this.menuItemHeaderAdd_Click_1);
             // 
             // menuItemSourceDelete
             // 
-            this.menuItemSourceDelete.Index = 9;
+            this.menuItemSourceDelete.Index = 10;
             this.menuItemSourceDelete.Text = "を削除する(&D)";
             this.menuItemSourceDelete.Click += new System.EventHandler(this.menuItemSourceDelete_Click);
             // 
             // menuItem34
             // 
-            this.menuItem34.Index = 10;
+            this.menuItem34.Index = 11;
             this.menuItem34.Text = "-";
             // 
             // menuItemExit
             // 
-            this.menuItemExit.Index = 11;
+            this.menuItemExit.Index = 12;
             this.menuItemExit.Text = "終了(&X)";
             this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
             // 
