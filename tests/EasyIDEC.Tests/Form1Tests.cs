@@ -105,7 +105,10 @@ public class Form1Tests : IDisposable
         string util = Path.Combine(dir, "project", "default", "util.c");
         File.WriteAllText(util, "int util;\n");
         Call("ProjectReload");
-        Get<TabControl>("tabControl2").SelectedIndex = Array.IndexOf(form.projectDocumentFileName, util);
+        TabControl tabs = Get<TabControl>("tabControl2");
+        tabs.SelectedIndex = Array.IndexOf(form.projectDocumentFileName, MainC);
+        Editor.Text = "int edited;\n";
+        tabs.SelectedIndex = Array.IndexOf(form.projectDocumentFileName, util);
         Assert.Equal("int util;\n", Editor.Document.Text);
         Assert.Equal("util.c を削除する(&D)", Get<MenuItem>("menuItemSourceDelete").Text);
 
@@ -113,6 +116,7 @@ public class Form1Tests : IDisposable
         Click("menuItemSourceDelete");
         Assert.False(File.Exists(util));
         Assert.Equal(new[] { "main.c" }, Tabs);
+        Assert.Equal("int edited;\n", Editor.Document.Text);
     }
 
     [Fact]
