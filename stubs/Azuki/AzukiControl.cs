@@ -4,6 +4,7 @@
 // Highlighter, AutoIndentHook, DrawingOption, FontInfo, DrawsEofMark, FirstVisibleLine,
 // HighlightsMatchedBracket, ScrollPos, ShowsHRuler, ViewWidth and View.SetDesiredColumn()
 // are accepted and change nothing: there is no syntax highlighting, auto-indent or ruler.
+// TabWidth is kept, but the text box draws tabs at its own width.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
