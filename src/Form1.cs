@@ -153,7 +153,10 @@ namespace EasyIDEC
                     }
                 }
             }
-            this.azukiControl1.Document = projectDocument[0];
+            if (projectDocument.Length > 0)
+            {
+                this.azukiControl1.Document = projectDocument[0];
+            }
             this.Text = projectName + " - " + Application.ProductName + " Ver " + Application.ProductVersion;
 
             Program.AppConfig.ProjectName = projectName;
@@ -184,6 +187,7 @@ namespace EasyIDEC
             string buffer = proc.StandardError.ReadToEnd();
 
             proc.WaitForExit();
+            proc.Close();
 
             return buffer;
         }
@@ -224,6 +228,7 @@ namespace EasyIDEC
             proc.StartInfo.FileName = appDir + "/project/" + projectName + "/run.bat";
             proc.StartInfo.WorkingDirectory = appDir + "/project/" + projectName + "/";
             proc.Start();
+            proc.Close();
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
@@ -232,11 +237,11 @@ namespace EasyIDEC
             this.Save(false);
         }
 
-        private void Save(bool isCommentRemove = false)
+        private bool Save(bool isCommentRemove = false)
         {
             if (projectName.Length < 1)
             {
-                return;
+                return true;
             }
 
             // 本体のみでエラーをキャッチ
@@ -272,20 +277,23 @@ namespace EasyIDEC
             }
             catch (UnauthorizedAccessException e)
             {
-                Console.WriteLine(e.Message);
+                MessageBox.Show(e.Message);
+                return false;
             }
             catch (IOException e)
             {
-                Console.WriteLine(e.Message);
+                MessageBox.Show(e.Message);
+                return false;
             }
+            return true;
         }
 
         private static string CommentRemove(string sourceString)
         {
-            // コメント行の正規表現
-            Regex r = new Regex(@"/\*[\s\S]*?\*/|//.*");
-            // 文字列からコメント行の正規表現を空文字に置き換え
-            sourceString = r.Replace(sourceString, string.Empty);
+            // 文字列・文字定数とコメント行の正規表現
+            Regex r = new Regex(@"""(\\[\s\S]|[^""\\\n])*""|'(\\[\s\S]|[^'\\\n])*'|/\*[\s\S]*?\*/|//.*");
+            // 文字列からコメント行の正規表現を空文字に置き換え（行番号が変わらないよう改行は残し、文字列・文字定数はそのまま）
+            sourceString = r.Replace(sourceString, m => m.Value[0] == '/' ? new string('\n', m.Value.Count(c => c == '\n')) : m.Value);
 
             return sourceString;
         }
@@ -453,6 +461,10 @@ namespace EasyIDEC
 
         private bool BuildProgram()
         {
+            if (projectName.Length < 1)
+            {
+                return false;
+            }
             string[] msjisErrands = { "―", "ソ", "Ы", "Ⅸ", "噂", "浬", "欺", "圭", "構", "蚕", "十", "申", "曾", "箪", "貼", "能", "表", "暴", "予", "禄", "兔", "喀", "媾", "彌", "拿", "杤", "歃", "濬", "畚", "秉", "綵", "臀", "藹", "觸", "軆", "鐔", "饅", "鷭", "纊", "犾", "偆", "砡", "ァ", "А", "①", "院", "魁", "機", "掘", "后", "察", "宗", "拭", "繊", "叩", "邸", "如", "鼻", "法", "諭", "蓮", "僉", "咫", "奸", "廖", "戞", "曄", "檗", "漾", "瓠", "磧", "紂", "隋", "蕁", "襦", "蹇", "錙", "顱", "鵝", "ⅰ", "涖", "髜", "纊", "犾" };
             for (int i = 0; i < projectDocumentFileName.Length; i++)
             {
@@ -473,7 +485,11 @@ namespace EasyIDEC
                     }
                 }
             }
-            this.Save(true);
+            if (!this.Save(true))
+            {
+                this.Save();
+                return false;
+            }
             string errorStr = this.Build();
             this.Save();
             if (errorStr.Length >= 3)
@@ -495,6 +511,7 @@ namespace EasyIDEC
                 return;
             }
 
+            this.Save();
             ProjectClose();
             projectName = str;
             System.IO.Directory.CreateDirectory(appDir + "/project/" + projectName);
@@ -543,11 +560,16 @@ namespace EasyIDEC
 
         private void MenuUpdateDeleteFile()
         {
+            if (tabControl2.SelectedIndex < 0)
+            {
+                return;
+            }
             menuItemSourceDelete.Text = Path.GetFileName(projectDocumentFileName[tabControl2.SelectedIndex]) + " を削除する(&D)";
         }
 
         private void menuItemCloseProject_Click(object sender, EventArgs e)
         {
+            this.Save();
             ProjectClose();
         }
 
@@ -561,6 +583,7 @@ namespace EasyIDEC
             string sel = listView2.SelectedItems[0].Text;
             if (MessageBox.Show("現在のプロジェクトを閉じて、プロジェクト「" + sel + "」を読み込みますか？", "プロジェクトを開く", MessageBoxButtons.OKCancel)== System.Windows.Forms.DialogResult.OK)
             {
+                this.Save();
                 ProjectClose();
                 projectName = sel;
                 ProjectLoad();
@@ -582,12 +605,17 @@ namespace EasyIDEC
         {
             try
             {
+                if (projectName.Length < 1)
+                {
+                    return;
+                }
                 // 入力エリアを作る
 
                 string str = Microsoft.VisualBasic.Interaction.InputBox("新しいソースファイル名", "", "", -1, -1);
                 if (str.Length > 0)
                 {
                     ProjectAddNewFile(Path.GetFileNameWithoutExtension(str) + ".c", null);
+                    this.Save();
                     ProjectReload();
                 }
             }
@@ -601,12 +629,17 @@ namespace EasyIDEC
         {
             try
             {
+                if (projectName.Length < 1)
+                {
+                    return;
+                }
                 // 入力エリアを作る
 
                 string str = Microsoft.VisualBasic.Interaction.InputBox("新しいヘッダーファイル名", "", "", -1, -1);
                 if (str.Length > 0)
                 {
                     ProjectAddNewFile(Path.GetFileNameWithoutExtension(str) + ".h", null);
+                    this.Save();
                     ProjectReload();
                 }
             }

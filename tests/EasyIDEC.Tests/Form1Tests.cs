@@ -120,27 +120,37 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void DoubleClickOnTheProjectListLoadsThatProject()
+    public void DoubleClickOnTheProjectListSavesAndLoadsThatProjectEvenWithNoFiles()
     {
         Directory.CreateDirectory(Path.Combine(dir, "project", "other"));
+        Directory.CreateDirectory(Path.Combine(dir, "project", "empty"));
         File.WriteAllText(Path.Combine(dir, "project", "other", "other.c"), "int other;\n");
         Call("ProjectReload");
-        Get<ListView>("listView2").Items.Cast<ListViewItem>().First(i => i.Text == "other").Selected = true;
-        Answer(box => Press(box, "OK"));
-        Call("listView2_DoubleClick", null, EventArgs.Empty);
+        Editor.Text = "int edited;\n";
+        DoubleClick("other");
         Assert.StartsWith("other - ", form.Text);
         Assert.Equal("int other;\n", Editor.Document.Text);
+        Assert.Equal("int edited;\n", File.ReadAllText(MainC));
+        DoubleClick("empty");
+        Assert.StartsWith("empty - ", form.Text);
+        Assert.Empty(Tabs);
     }
 
     [Fact]
-    public void CloseProjectEmptiesTheEditorAndSavesNothing()
+    public void CloseProjectSavesItAndLeavesNothingToSaveCompileOrAddTo()
     {
+        Editor.Text = "int edited;\n";
         Click("menuItemCloseProject");
         Assert.Empty(Tabs);
         Assert.Equal("", Editor.Document.Text);
+        Assert.Equal("int edited;\n", File.ReadAllText(MainC));
         File.WriteAllText(MainC, "kept");
         Click("menuItemSave");
+        Click("menuItemCompile");
+        AnswerInput("util");
+        Click("menuItemSourceAdd");
         Assert.Equal("kept", File.ReadAllText(MainC));
+        Assert.Equal(new[] { "default" }, Directory.GetFileSystemEntries(Path.Combine(dir, "project")).Select(Path.GetFileName));
     }
 
     [Fact]
@@ -185,6 +195,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void NewSourceAndHeaderFilesAreAddedAndAnEmptyNameAddsNothing()
     {
+        Editor.Text = "int edited;\n";
         AnswerInput("util");
         Click("menuItemSourceAdd");
         AnswerInput("util.x");
@@ -193,16 +204,33 @@ public class Form1Tests : IDisposable
         Click("menuItemSourceAdd");
         Assert.Equal(new[] { "main.c", "util.c", "util.h" }, Tabs);
         Assert.Equal(3, Directory.GetFiles(Path.Combine(dir, "project", "default")).Length);
+        Assert.Equal("int edited;\n", File.ReadAllText(MainC));
     }
 
     [Fact]
     public void CompileBuildsAProgramThatRunsAndKeepsTheComments()
     {
-        Editor.Text = "/* 最初のプログラム */\n" + Editor.Text;
+        Editor.Text = "/* 最初のプログラム */\n" + Editor.Text.Replace("Hello, world", "Hello, // world");
+        Answer(box => Press(box, "OK"));
         Assert.True((bool)Call("BuildProgram"));
         ProcessStartInfo start = new ProcessStartInfo(Path.Combine(dir, "project", "default", "default.exe")) { UseShellExecute = false, RedirectStandardOutput = true };
-        Assert.Equal("Hello, world\n", Process.Start(start).StandardOutput.ReadToEnd());
+        Assert.Equal("Hello, // world\n", Process.Start(start).StandardOutput.ReadToEnd());
         Assert.StartsWith("/* 最初のプログラム */\n#include", Sjis.GetString(File.ReadAllBytes(MainC)));
+    }
+
+    [Fact]
+    public void AFileThatCannotBeSavedIsToldAndNotCompiled()
+    {
+        Editor.Text = "// edited\n" + Editor.Text;
+        int shown = 0;
+        FileStream locked = new FileStream(MainC, FileMode.Open, FileAccess.Read, FileShare.None);
+        Answer(box => { shown++; Press(box, "OK"); });
+        Click("menuItemSave");
+        Answer(box => { shown++; locked.Dispose(); Press(box, "OK"); });
+        Assert.False((bool)Call("BuildProgram"));
+        Assert.Equal(2, shown);
+        Assert.Equal(Editor.Text, File.ReadAllText(MainC));
+        Assert.False(File.Exists(Path.Combine(dir, "project", "default", "default.exe")));
     }
 
     [Fact]
@@ -313,6 +341,13 @@ public class Form1Tests : IDisposable
         ((NumericUpDown)box.Controls["numericUpDownFontSize"]).Value = size;
         ((NumericUpDown)box.Controls["numericUpDownTabLong"]).Value = tab;
         Press(box, button);
+    }
+
+    void DoubleClick(string project)
+    {
+        Get<ListView>("listView2").Items.Cast<ListViewItem>().First(i => i.Text == project).Selected = true;
+        Answer(box => Press(box, "OK"));
+        Call("listView2_DoubleClick", null, EventArgs.Empty);
     }
 
     void AnswerInput(string text)
