@@ -542,6 +542,7 @@ namespace EasyIDEC
                 msg = Encoding.GetEncoding(932).GetBytes(Buffer);
 
                 // ストリームに書き込み
+                hFile.SetLength(0);
                 hFile.Write(head, 0, head.Length);
                 hFile.Write(msg, 0, msg.Length);
             }
