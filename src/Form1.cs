@@ -465,19 +465,19 @@ namespace EasyIDEC
             {
                 return false;
             }
-            string[] msjisErrands = { "―", "ソ", "Ы", "Ⅸ", "噂", "浬", "欺", "圭", "構", "蚕", "十", "申", "曾", "箪", "貼", "能", "表", "暴", "予", "禄", "兔", "喀", "媾", "彌", "拿", "杤", "歃", "濬", "畚", "秉", "綵", "臀", "藹", "觸", "軆", "鐔", "饅", "鷭", "纊", "犾", "偆", "砡", "ァ", "А", "①", "院", "魁", "機", "掘", "后", "察", "宗", "拭", "繊", "叩", "邸", "如", "鼻", "法", "諭", "蓮", "僉", "咫", "奸", "廖", "戞", "曄", "檗", "漾", "瓠", "磧", "紂", "隋", "蕁", "襦", "蹇", "錙", "顱", "鵝", "ⅰ", "涖", "髜", "纊", "犾" };
+            string[] sjisDameMoji = { "―", "ソ", "Ы", "Ⅸ", "噂", "浬", "欺", "圭", "構", "蚕", "十", "申", "曾", "箪", "貼", "能", "表", "暴", "予", "禄", "兔", "喀", "媾", "彌", "拿", "杤", "歃", "濬", "畚", "秉", "綵", "臀", "藹", "觸", "軆", "鐔", "饅", "鷭", "纊", "犾", "偆", "砡", "ァ", "А", "①", "院", "魁", "機", "掘", "后", "察", "宗", "拭", "繊", "叩", "邸", "如", "鼻", "法", "諭", "蓮", "僉", "咫", "奸", "廖", "戞", "曄", "檗", "漾", "瓠", "磧", "紂", "隋", "蕁", "襦", "蹇", "錙", "顱", "鵝", "ⅰ", "涖", "髜", "纊", "犾" };
             for (int i = 0; i < projectDocumentFileName.Length; i++)
             {
                 string sourceText = CommentRemove(projectDocument[i].Text);
-                foreach (string errand in msjisErrands)
+                foreach (string dameMoji in sjisDameMoji)
                 {
-                    if (sourceText.IndexOf(errand) >= 0)
+                    if (sourceText.IndexOf(dameMoji) >= 0)
                     {
                         MessageBox.Show("プログラムに次の記述ミスがありました。" + "\n" + "エラーメッセージを参考にしてプログラムを修正してください。");
-                        int index = sourceText.IndexOf(errand);
+                        int index = sourceText.IndexOf(dameMoji);
                         int lineNum = sourceText.Take(index).Count(c => c == '\n') + 1;
                         string fileInfo = "ファイル「" + projectDocumentFileName[i] + "」の「" + lineNum + "」行目：プログラムの記述ミス";
-                        string detail = "\tSJISだめ文字の「" + errand + "」が含まれています。本アプリで採用している Tiny C Compiler はこの文字の表示に対応していません。";
+                        string detail = "\tSJISだめ文字の「" + dameMoji + "」が含まれています。本アプリで採用している Tiny C Compiler はこの文字の表示に対応していません。";
                         textBox1.Text = fileInfo + Environment.NewLine + detail;
 
                         this.tabControl1.SelectedTab = tabControl1.TabPages[2];
