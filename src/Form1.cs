@@ -419,7 +419,7 @@ namespace EasyIDEC
             }
 
             // もし，見つかるようだったら，ドキュメントのカーソール位置を変更する
-            if ((result as Sgry.Azuki.SearchResult) != null)
+            if (result != null)
             {
                 azukiControl1.Document.SetSelection(result.Begin, result.End);
                 azukiControl1.View.SetDesiredColumn();
